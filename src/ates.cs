@@ -1,0 +1,18 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class ates : MonoBehaviour
+{
+    public virtual void Update()
+    {
+        // A new random brightness is picked every frame, so flicker speed follows frame rate.
+        yanma();
+    }
+
+    public virtual void yanma()
+    {
+        deger = (bitis_degeri - baslangic_degeri) * UnityEngine.Random.value + baslangic_degeri * Time.deltaTime;
+        isik.light.intensity = deger;
+    }
+}
