@@ -4,6 +4,9 @@ using UnityEngine;
 [Serializable]
 public partial class Crosshair : MonoBehaviour
 {
+    public Texture2D crosshairTexture;
+    public Rect position;
+
     public virtual void OnGUI()
     {
         GUI.DrawTexture(position, crosshairTexture);
