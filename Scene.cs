@@ -2,6 +2,6 @@
 using UnityEngine;
 
 var crosshair = new Crosshair { crosshairTexture = new Texture2D { width = 64, height = 64 } };
-var fire = new ates { isik = new GameObject(), baslangic_degeri = 0.5f, bitis_degeri = 1.5f };
+var fire = new ates { isik = new GameObject(), baslangic_degeri = 2f, bitis_degeri = 3f };
 crosshair.Start();
 for (var frame = 0; frame < 3; frame++) { fire.Update(); crosshair.OnGUI(); }

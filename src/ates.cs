@@ -17,7 +17,7 @@ public partial class ates : MonoBehaviour
 
     public virtual void yanma()
     {
-        deger = (bitis_degeri - baslangic_degeri) * UnityEngine.Random.value + baslangic_degeri * Time.deltaTime;
+        deger = (bitis_degeri - baslangic_degeri) * UnityEngine.Random.value + baslangic_degeri;
         isik.light.intensity = deger;
     }
 }
